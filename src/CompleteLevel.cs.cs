@@ -1,0 +1,49 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+
+public class CompleteLevel : MonoBehaviour 
+{
+
+	HR_PlayerHandler complete_or_gameover;
+    public GameObject PanelshowVid;
+	public string zoneId;
+    // Use this for initialization
+    void Start () 
+	{
+	}
+	public void complete()
+	{
+		// An empty zoneId becomes null, so Show uses the default placement.
+		if (string.IsNullOrEmpty(zoneId))
+                zoneId = null; 
+        string result = Advertisement.IsReady(zoneId) ? "Show Ad" : "Waiting";
+		var options = new ShowOptions();
+		options.resultCallback = HandleShoResult;
+		Advertisement.Show(zoneId,options);
+	}
+	public void GameOver()
+    {
+		complete_or_gameover = FindObjectOfType<HR_PlayerHandler>();
+		// 3 marks game over here; a finished ad sets 2 for level complete.
+		complete_or_gameover.playercollison = 3;
+        complete_or_gameover.OnGameOver(0.8f); 
+    }
+	void HandleShoResult (ShowResult res)
+	{
+		switch (res)
+        {
+            // Only a finished video completes the level; skipped or failed ads leave the prompt
+            // shown.
+            case ShowResult.Finished:
+				complete_or_gameover = FindObjectOfType<HR_PlayerHandler>();
+				complete_or_gameover.playercollison = 2;
+				complete_or_gameover.OnGameOver(0.8f);
+			    PanelshowVid.SetActive(false);
+                break;
+            case ShowResult.Skipped:
+                break;
+            case ShowResult.Failed:
+                break;
+        }
+	}
+}
