@@ -18,7 +18,7 @@ public class CompleteLevel : MonoBehaviour
                 zoneId = null; 
         string result = Advertisement.IsReady(zoneId) ? "Show Ad" : "Waiting";
 		var options = new ShowOptions();
-		options.resultCallback = HandleShoResult;
+		options.resultCallback = HandleShowResult;
 		Advertisement.Show(zoneId,options);
 	}
 	public void GameOver()
@@ -28,7 +28,7 @@ public class CompleteLevel : MonoBehaviour
 		complete_or_gameover.playercollison = 3;
         complete_or_gameover.OnGameOver(0.8f); 
     }
-	void HandleShoResult (ShowResult res)
+	void HandleShowResult (ShowResult res)
 	{
 		switch (res)
         {
