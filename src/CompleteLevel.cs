@@ -4,7 +4,7 @@ using UnityEngine.Advertisements;
 public class CompleteLevel : MonoBehaviour 
 {
 
-	HR_PlayerHandler complete_or_gameover;
+	HR_PlayerHandler playerHandler;
     public GameObject PanelshowVid;
 	public string zoneId;
     // Use this for initialization
@@ -23,10 +23,10 @@ public class CompleteLevel : MonoBehaviour
 	}
 	public void GameOver()
     {
-		complete_or_gameover = FindObjectOfType<HR_PlayerHandler>();
+		playerHandler = FindObjectOfType<HR_PlayerHandler>();
 		// 3 marks game over here; a finished ad sets 2 for level complete.
-		complete_or_gameover.playercollison = 3;
-        complete_or_gameover.OnGameOver(0.8f); 
+		playerHandler.playercollison = 3;
+        playerHandler.OnGameOver(0.8f); 
     }
 	void HandleShowResult (ShowResult res)
 	{
@@ -35,9 +35,9 @@ public class CompleteLevel : MonoBehaviour
             // Only a finished video completes the level; skipped or failed ads leave the prompt
             // shown.
             case ShowResult.Finished:
-				complete_or_gameover = FindObjectOfType<HR_PlayerHandler>();
-				complete_or_gameover.playercollison = 2;
-				complete_or_gameover.OnGameOver(0.8f);
+				playerHandler = FindObjectOfType<HR_PlayerHandler>();
+				playerHandler.playercollison = 2;
+				playerHandler.OnGameOver(0.8f);
 			    PanelshowVid.SetActive(false);
                 break;
             case ShowResult.Skipped:
