@@ -16,7 +16,6 @@ public class CompleteLevel : MonoBehaviour
 		// An empty zoneId becomes null, so Show uses the default placement.
 		if (string.IsNullOrEmpty(zoneId))
                 zoneId = null; 
-        string result = Advertisement.IsReady(zoneId) ? "Show Ad" : "Waiting";
 		var options = new ShowOptions();
 		options.resultCallback = HandleShowResult;
 		Advertisement.Show(zoneId,options);

@@ -29,7 +29,6 @@ namespace UnityEngine.Advertisements
 	}
 	public static class Advertisement
 	{
-		public static bool IsReady(string placementId) { return true; }
 		// No ad plays: the viewer types how it ended.
 		public static void Show(string placementId, ShowOptions options)
 		{
